@@ -9,7 +9,7 @@ namespace ASP {
         }
         protected System.Web.Profile.DefaultProfile Profile {
             get {
-                return ((System.Web.Profile.DefaultProfile)(this.@Context.@Profile));
+                return ((System.Web.Profile.DefaultProfile)(this.Context.Profile));
             }
         }
         private static bool @__initialized;
@@ -20,8 +20,8 @@ namespace ASP {
 
             System.Web.Http.RouteCollectionExtensions.MapHttpRoute(System.Web.Routing.RouteTable.Routes, "ActionApi", "api/{controller}/{action}/{id}/", new { id = System.Web.Http.RouteParameter.Optional });
 
-            System.Net.Http.Formatting.JsonMediaTypeFormatter @jsonFormatter = System.Web.Http.GlobalConfiguration.Configuration.Formatters.@JsonFormatter;
-            @jsonFormatter.SerializerSettings.@PreserveReferencesHandling = Newtonsoft.Json.PreserveReferencesHandling.@All;
+            System.Net.Http.Formatting.JsonMediaTypeFormatter jsonFormatter = System.Web.Http.GlobalConfiguration.Configuration.Formatters.JsonFormatter;
+            jsonFormatter.SerializerSettings.PreserveReferencesHandling = Newtonsoft.Json.PreserveReferencesHandling.All;
         }
         private void Application_End(object @sender, System.EventArgs @e) {
         }
